@@ -18,12 +18,13 @@ namespace Plugin.Extension.Tests
 
             logger.Error(new Exception("boom"), "Paid {Amount}", 1.5m);
             logger.Error("Failed");
+            logger.Fatal(new Exception("disk"), "Crashed");
             logger.Information("Started");
             logger.Warning("Slow");
             logger.Debug("Detail");
 
             Assert.Equal(
-                new[] { "ERROR Paid 1,5 boom", "ERROR Failed", "INFO Started", "WARN Slow", "WARN Detail" },
+                new[] { "ERROR Paid 1,5 boom", "ERROR Failed", "ERROR Crashed disk", "INFO Started", "WARN Slow", "INFO Detail" },
                 output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries));
         }
     }

@@ -16,13 +16,13 @@ namespace Plugin.Extension.LogEventSinks
         public void Emit(LogEvent logEvent)
         {
             var message = logEvent.RenderMessage(this._formatProvider);
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null) {
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null) {
                 Resto.Front.Api.PluginContext.Log.Error(message, logEvent.Exception);
-            }else if (logEvent.Level == LogEventLevel.Error)
+            }else if (logEvent.Level >= LogEventLevel.Error)
             {
                 Resto.Front.Api.PluginContext.Log.Error(message);
             }
-            else if (logEvent.Level == LogEventLevel.Information)
+            else if (logEvent.Level <= LogEventLevel.Information)
             {
                 Resto.Front.Api.PluginContext.Log.Info(message);
             }else
